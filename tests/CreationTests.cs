@@ -6,13 +6,7 @@ using Xunit;
 
 namespace HpSvcW.Tests {
     /// <summary>Rules 1 to 5 of the stand-in (create, delete, keys, count and list, look up), and its faults.</summary>
-    public class CreationTests : IDisposable {
-        readonly Substitut Substitut = new Substitut();
-
-        public void Dispose() {
-            Substitut.Dispose();
-        }
-
+    public class CreationTests : AvecSubstitut {
         [Fact]
         public void CreerDonneDesClesDUnSeulCompteurSurTousLesPorts() {
             var diplomes = Substitut.Proxy<BindingDiplomes>();

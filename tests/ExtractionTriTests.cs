@@ -4,13 +4,7 @@ using Xunit;
 
 namespace HpSvcW.Tests {
     /// <summary>Rules 11, 12 and 13 of the stand-in (extraction, kinds and restriction, sorting), and the Begin/End form.</summary>
-    public class ExtractionTriTests : IDisposable {
-        readonly Substitut Substitut = new Substitut();
-
-        public void Dispose() {
-            Substitut.Dispose();
-        }
-
+    public class ExtractionTriTests : AvecSubstitut {
         [Fact]
         public void ExtraireMarqueLesObjetsQueRestreindreGarde() {
             var matieres = Substitut.Proxy<BindingMatieres>();

@@ -4,13 +4,7 @@ using Xunit;
 
 namespace HpSvcW.Tests {
     /// <summary>Rules 8, 9 and 10 of the stand-in: links, placements in courses, weeks and dates.</summary>
-    public class LiensTests : IDisposable {
-        readonly Substitut Substitut = new Substitut();
-
-        public void Dispose() {
-            Substitut.Dispose();
-        }
-
+    public class LiensTests : AvecSubstitut {
         [Fact]
         public void UnLienSeLitDesDeuxCotesJusquaCeQuOnLEnleve() {
             var etudiants = Substitut.Proxy<BindingEtudiants>();

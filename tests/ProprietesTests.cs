@@ -6,13 +6,7 @@ using Xunit;
 
 namespace HpSvcW.Tests {
     /// <summary>Rules 6, 7 and 14 of the stand-in (properties, durations, last change) and its data file.</summary>
-    public class ProprietesTests : IDisposable {
-        readonly Substitut Substitut = new Substitut();
-
-        public void Dispose() {
-            Substitut.Dispose();
-        }
-
+    public class ProprietesTests : AvecSubstitut {
         [Fact]
         public void UneProprieteSeRelitDansSonTypeSeuleEtEnTableau() {
             var etudiants = Substitut.Proxy<BindingEtudiants>();

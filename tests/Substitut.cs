@@ -35,4 +35,13 @@ namespace HpSvcW.Tests {
             Serveur.Arreter();
         }
     }
+
+    /// <summary>Tests that each get a stand-in of their own, with empty data.</summary>
+    public abstract class AvecSubstitut : IDisposable {
+        protected readonly Substitut Substitut = new Substitut();
+
+        public void Dispose() {
+            Substitut.Dispose();
+        }
+    }
 }
