@@ -181,8 +181,10 @@ namespace HpSvcW.Substitut {
                 Donnees.Placer((uint)args["ACours"], cle, rang, (ushort[])args["ADomaine"]);
                 return null;
             }
-            if (Regex.IsMatch(nom, "^Nombres?OccurencesT?"))
-                return Compter(tableau ?? new[] {cle}, s => (uint)Donnees.Placements.Keys.Count(p => p.Item1 == (uint)args["ACours"] && p.Item2 == s), tableau);
+            if (Regex.IsMatch(nom, "^Nombres?Occurences")) {
+                Func<uint, uint> rangs = s => (uint)Donnees.Placements.Keys.Count(p => p.Item1 == (uint)args["ACours"] && p.Item2 == s);
+                return tableau == null ? (object)rangs(cle) : tableau.Select(rangs).ToArray();
+            }
             if (Regex.IsMatch(nom, "^Cours\\w+Entre2Dates$")) {
                 ushort debut = Donnees.DateEnSemaine((DateTime)args["ADate1"]), fin = Donnees.DateEnSemaine((DateTime)args["ADate2"]);
                 return Donnees.Lies(cle, "Cours").Where(c => Donnees.SemainesDansLeCours(c, cle).Any(s => s >= debut && s <= fin)).ToArray();
@@ -216,11 +218,6 @@ namespace HpSvcW.Substitut {
             if (genre != null && parametres.Length <= 2 && (parametres.Length == 1 || separateur != null))
                 return Convertir(Lire(Donnees.Objets[cle], Champ(nom, parametres[0].Name), separateur, typeElement), typeRetour);
             throw new ErreurSoap("Opération sans règle dans le substitut : " + nom);
-        }
-
-        static object Compter(uint[] cles, Func<uint, uint> compte, uint[] tableau) {
-            uint[] comptes = cles.Select(compte).ToArray();
-            return tableau == null ? (object)comptes[0] : comptes;
         }
 
         /// <summary>The field an operation names: its name without the kind of its key.</summary>
