@@ -106,12 +106,17 @@ namespace HpSvcW.Substitut {
             foreach (var p in Placements.Keys.Where(p => p.Item1 == cle || p.Item2 == cle).ToList())
                 Placements.Remove(p);
             foreach (Objet o in Objets.Values)
-                foreach (string c in o.Champs.Where(c => EstUneCle(c.Key, c.Value) && (uint)c.Value == cle).Select(c => c.Key).ToList())
+                foreach (string c in ChampsDesignant(o, cle).ToList())
                     o.Champs.Remove(c);
         }
 
         static bool EstUneCle(string champ, object valeur) {
             return valeur is uint && GenreDuNom(champ) != null;
+        }
+
+        /// <summary>The fields of an object that hold that key.</summary>
+        static IEnumerable<string> ChampsDesignant(Objet o, uint cle) {
+            return o.Champs.Where(c => EstUneCle(c.Key, c.Value) && (uint)c.Value == cle).Select(c => c.Key);
         }
 
         public void Lier(uint x, uint y) {
@@ -124,7 +129,7 @@ namespace HpSvcW.Substitut {
             Liens.Remove(Tuple.Create(x, y));
             Liens.Remove(Tuple.Create(y, x));
             foreach (var p in new[] {Tuple.Create(x, y), Tuple.Create(y, x)})
-                foreach (string c in Objets[p.Item1].Champs.Where(c => EstUneCle(c.Key, c.Value) && (uint)c.Value == p.Item2).Select(c => c.Key).ToList())
+                foreach (string c in ChampsDesignant(Objets[p.Item1], p.Item2).ToList())
                     Objets[p.Item1].Champs.Remove(c);
             Objets[x].DerniereModification = Objets[y].DerniereModification = DateTime.Now;
         }
@@ -141,7 +146,7 @@ namespace HpSvcW.Substitut {
             foreach (var c in Objets[cle].Champs)
                 if (EstUneCle(c.Key, c.Value)) yield return (uint)c.Value;
             foreach (Objet o in Objets.Values)
-                if (o.Champs.Any(c => EstUneCle(c.Key, c.Value) && (uint)c.Value == cle)) yield return o.Cle;
+                if (ChampsDesignant(o, cle).Any()) yield return o.Cle;
             foreach (var p in Placements.Keys) {
                 if (p.Item1 == cle) yield return p.Item2;
                 if (p.Item2 == cle) yield return p.Item1;
@@ -219,8 +224,8 @@ namespace HpSvcW.Substitut {
                 Objet o = Creer(GenreDuNom(e.LocalName) ?? e.LocalName);
                 foreach (XmlAttribute a in e.Attributes) {
                     uint cle;
-                    bool estUneCle = GenreDuNom(a.LocalName) != null && uint.TryParse(a.Value, NumberStyles.None, CultureInfo.InvariantCulture, out cle);
-                    o.Champs[Normaliser(a.LocalName)] = estUneCle ? (object)uint.Parse(a.Value, CultureInfo.InvariantCulture) : a.Value;
+                    bool estUneCle = uint.TryParse(a.Value, NumberStyles.None, CultureInfo.InvariantCulture, out cle) && GenreDuNom(a.LocalName) != null;
+                    o.Champs[Normaliser(a.LocalName)] = estUneCle ? (object)cle : a.Value;
                 }
             }
         }
