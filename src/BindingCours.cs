@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System;
 using System.Xml.Serialization;
-using System;
 
 namespace HpSvcW {
     /// <summary>
