@@ -66,14 +66,7 @@ namespace HpSvcW {
             return ((bool)(results[0]));
         }
         
-        /// <summary>
-        /// The two literals join into a single SOAPAction value,
-        /// "#ClesMatieresTypesValidesTableauDeMatieresTypes". The split only keeps the line short.
-        /// The joined text after "#" must still spell the operation name exactly, or the server
-        /// sees an unknown action.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortModulesCursus#ClesMatieresTypesValidesTableauDeMatieresT" +
-            "ypes", RequestNamespace="urn:HpSvcWDonnees-PortModulesCursus", ResponseNamespace="urn:HpSvcWDonnees-PortModulesCursus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortModulesCursus#ClesMatieresTypesValidesTableauDeMatieresTypes", RequestNamespace="urn:HpSvcWDonnees-PortModulesCursus", ResponseNamespace="urn:HpSvcWDonnees-PortModulesCursus")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public uint[] ClesMatieresTypesValidesTableauDeMatieresTypes(uint[] ATableau) {
             // The caller's array is serialized into the request and is not written back. A null
@@ -95,12 +88,7 @@ namespace HpSvcW {
             return ((uint[])(results[0]));
         }
         
-        /// <summary>
-        /// The two halves join into "#ClesMatieresTypesInvalidesTableauDeMatieresTypes". Editing
-        /// either half must keep the joined operation name intact.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortModulesCursus#ClesMatieresTypesInvalidesTableauDeMatier" +
-            "esTypes", RequestNamespace="urn:HpSvcWDonnees-PortModulesCursus", ResponseNamespace="urn:HpSvcWDonnees-PortModulesCursus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortModulesCursus#ClesMatieresTypesInvalidesTableauDeMatieresTypes", RequestNamespace="urn:HpSvcWDonnees-PortModulesCursus", ResponseNamespace="urn:HpSvcWDonnees-PortModulesCursus")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public uint[] ClesMatieresTypesInvalidesTableauDeMatieresTypes(uint[] ATableau) {
             object[] results = this.Invoke("ClesMatieresTypesInvalidesTableauDeMatieresTypes", new object[] {
@@ -1218,12 +1206,7 @@ namespace HpSvcW {
             return ((bool)(results[0]));
         }
         
-        /// <summary>
-        /// The two literals join into "#RestreindreTableauDeModulesAuxModulesExtraits". Only the
-        /// concatenated result matters to the server.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortModulesCursus#RestreindreTableauDeModulesAuxModulesExtr" +
-            "aits", RequestNamespace="urn:HpSvcWDonnees-PortModulesCursus", ResponseNamespace="urn:HpSvcWDonnees-PortModulesCursus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortModulesCursus#RestreindreTableauDeModulesAuxModulesExtraits", RequestNamespace="urn:HpSvcWDonnees-PortModulesCursus", ResponseNamespace="urn:HpSvcWDonnees-PortModulesCursus")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public uint[] RestreindreTableauDeModulesAuxModulesExtraits(uint[] ATableau) {
             // The returned array is a new list built by the server from the keys sent. The
@@ -1243,12 +1226,7 @@ namespace HpSvcW {
             return ((uint[])(results[0]));
         }
         
-        /// <summary>
-        /// The two literals join into "#RestreindreTableauDeCursusAuxCursusExtraits". A stray space
-        /// or a lost letter at the break would change the action sent.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortModulesCursus#RestreindreTableauDeCursusAuxCursusExtrait" +
-            "s", RequestNamespace="urn:HpSvcWDonnees-PortModulesCursus", ResponseNamespace="urn:HpSvcWDonnees-PortModulesCursus")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortModulesCursus#RestreindreTableauDeCursusAuxCursusExtraits", RequestNamespace="urn:HpSvcWDonnees-PortModulesCursus", ResponseNamespace="urn:HpSvcWDonnees-PortModulesCursus")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public uint[] RestreindreTableauDeCursusAuxCursusExtraits(uint[] ATableau) {
             // Filtering happens on the server, and the caller's array is left as it was.

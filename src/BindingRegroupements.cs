@@ -67,12 +67,7 @@ namespace HpSvcW {
             return ((bool)(results[0]));
         }
         
-        /// <summary>
-        /// The action URI is split across two literals only for line length. They are joined at
-        /// compile time, so an edit must not put a space or other character at the seam.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortRegroupements#ClesRegroupementsValidesTableauDeRegroupement" +
-            "s", RequestNamespace="urn:HpSvcWDonnees-PortRegroupements", ResponseNamespace="urn:HpSvcWDonnees-PortRegroupements")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortRegroupements#ClesRegroupementsValidesTableauDeRegroupements", RequestNamespace="urn:HpSvcWDonnees-PortRegroupements", ResponseNamespace="urn:HpSvcWDonnees-PortRegroupements")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public uint[] ClesRegroupementsValidesTableauDeRegroupements(uint[] ATableau) {
             object[] results = this.Invoke("ClesRegroupementsValidesTableauDeRegroupements", new object[] {
@@ -92,8 +87,7 @@ namespace HpSvcW {
             return ((uint[])(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortRegroupements#ClesRegroupementsInvalidesTableauDeRegroupeme" +
-            "nts", RequestNamespace="urn:HpSvcWDonnees-PortRegroupements", ResponseNamespace="urn:HpSvcWDonnees-PortRegroupements")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortRegroupements#ClesRegroupementsInvalidesTableauDeRegroupements", RequestNamespace="urn:HpSvcWDonnees-PortRegroupements", ResponseNamespace="urn:HpSvcWDonnees-PortRegroupements")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public uint[] ClesRegroupementsInvalidesTableauDeRegroupements(uint[] ATableau) {
             object[] results = this.Invoke("ClesRegroupementsInvalidesTableauDeRegroupements", new object[] {
@@ -725,8 +719,7 @@ namespace HpSvcW {
             return ((bool)(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortRegroupements#RestreindreTableauDeRegroupementsAuxRegroupe" +
-            "mentsExtraits", RequestNamespace="urn:HpSvcWDonnees-PortRegroupements", ResponseNamespace="urn:HpSvcWDonnees-PortRegroupements")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortRegroupements#RestreindreTableauDeRegroupementsAuxRegroupementsExtraits", RequestNamespace="urn:HpSvcWDonnees-PortRegroupements", ResponseNamespace="urn:HpSvcWDonnees-PortRegroupements")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public uint[] RestreindreTableauDeRegroupementsAuxRegroupementsExtraits(uint[] ATableau) {
             // The restricted set comes back as a new array. The array passed in keeps its original

@@ -186,12 +186,7 @@ using System.Diagnostics;
             return ((uint[])(results[0]));
         }
         
-        /// <summary>
-        /// The two string pieces join into one action. The part after '#' must still equal the
-        /// method name exactly, with no trailing text.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortSalles#RestreindreTableauDeSallesAuxSallesDansUnGroupeDeSalles" +
-            "", RequestNamespace="urn:HpSvcWDonnees-PortSalles", ResponseNamespace="urn:HpSvcWDonnees-PortSalles")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HpSvcWDonnees-PortSalles#RestreindreTableauDeSallesAuxSallesDansUnGroupeDeSalles", RequestNamespace="urn:HpSvcWDonnees-PortSalles", ResponseNamespace="urn:HpSvcWDonnees-PortSalles")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public uint[] RestreindreTableauDeSallesAuxSallesDansUnGroupeDeSalles(uint[] ATableau) {
             object[] results = this.Invoke("RestreindreTableauDeSallesAuxSallesDansUnGroupeDeSalles", new object[] {
