@@ -169,7 +169,7 @@ namespace HpSvcW.Substitut {
                 // A student's regroupements are those that hold one of its diplomas or TD/options.
                 cles = Lies(cle, "Diplome").Concat(Lies(cle, "TDOption")).SelectMany(d => Lies(d, "Regroupement"));
             else if (genreCle == "Etudiant" && genre == "Cours")
-                cles = new[] {"Diplome", "TDOption", "Regroupement"}.SelectMany(g => Lies(cle, g)).SelectMany(d => Lies(d, "Cours"));
+                cles = Suivis(cle).SelectMany(d => Lies(d, "Cours"));
             else if (genreCle == "Cours" && genre == "Etudiant")
                 cles = DuGenre("Etudiant").Where(e => Lies(e.Cle, "Cours").Contains(cle)).Select(e => e.Cle);
             else {
@@ -181,6 +181,11 @@ namespace HpSvcW.Substitut {
                     cles = cles.Concat(Lies(cle, "Partition").SelectMany(p => Lies(p, "TDOption")));
             }
             return cles.Where(k => k != cle && Objets.ContainsKey(k) && Objets[k].Genre == genre).Distinct().OrderBy(k => k).ToList();
+        }
+
+        /// <summary>What a student follows: its diplomas, TD/options and regroupements.</summary>
+        IEnumerable<uint> Suivis(uint etudiant) {
+            return new[] {"Diplome", "TDOption", "Regroupement"}.SelectMany(g => Lies(etudiant, g));
         }
 
         public ushort[] Domaine(uint cours, uint cle, uint rang) {
@@ -198,9 +203,7 @@ namespace HpSvcW.Substitut {
 
         /// <summary>The weeks of a course where the object, or for a student what it follows, is placed.</summary>
         public IEnumerable<ushort> SemainesDansLeCours(uint cours, uint cle) {
-            IEnumerable<uint> places = Objets[cle].Genre == "Etudiant"
-                ? new[] {"Diplome", "TDOption", "Regroupement"}.SelectMany(g => Lies(cle, g))
-                : new[] {cle};
+            uint[] places = Objets[cle].Genre == "Etudiant" ? Suivis(cle).ToArray() : new[] {cle};
             return Placements.Where(p => p.Key.Item1 == cours && places.Contains(p.Key.Item2)).SelectMany(p => p.Value);
         }
 
